@@ -1,0 +1,23 @@
+#pragma warning disable 109
+
+namespace ATL
+{
+    using System;
+    using System.Runtime;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using Microsoft.VisualC;
+
+    [StructLayout(LayoutKind.Sequential, Size=4), DebugInfoInPDB, MiscellaneousBits(64), NativeCppClass]
+    internal struct StringHandle
+    {
+        [SpecialName]
+        public static unsafe void AssignFrom(StringHandle* target, StringHandle* source)
+        {
+            // The handle holds a pointer to the characters, with the shared string data header 16
+            // bytes before it.
+            CStringData* data = Module1.ju(*(int*) source - 16);
+            *(int*) target = (int) ((IntPtr) data + 16);
+        }
+    }
+}
