@@ -1,0 +1,9 @@
+namespace WpfUtils.Impl
+{
+    using System.Runtime.CompilerServices;
+
+    [NativeCppClass]
+    internal struct WpfSimpleTextEditorImpl
+    {
+    }
+}
