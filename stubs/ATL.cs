@@ -14,7 +14,7 @@ namespace ATL
 
 internal static class Module1
 {
-    internal static unsafe ATL.CStringData* ju(int data)
+    internal static unsafe ATL.CStringData* AddRef(int data)
     {
         ++*(int*) (data + 12);
         return (ATL.CStringData*) data;
