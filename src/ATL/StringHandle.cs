@@ -17,7 +17,7 @@ namespace ATL
             // The handle holds a pointer to the characters, with the shared string data header 16
             // bytes before it.
             CStringData* data = Module1.AddRef(*(int*) source - 16);
-            *(int*) target = (int) ((IntPtr) data + 16);
+            *(int*) target = (int) data + 16;
         }
     }
 }
