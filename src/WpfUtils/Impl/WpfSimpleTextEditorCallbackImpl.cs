@@ -1,5 +1,3 @@
-#pragma warning disable 109
-
 namespace WpfUtils.Impl
 {
     using System.Runtime;
