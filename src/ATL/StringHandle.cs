@@ -1,6 +1,5 @@
 namespace ATL
 {
-    using System;
     using System.Runtime;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
